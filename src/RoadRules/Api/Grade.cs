@@ -1,0 +1,7 @@
+namespace WelbeVel.RoadRules.Api
+{
+    public enum Grade
+    {
+        Insufficient, Sufficient, Good
+    }
+}
